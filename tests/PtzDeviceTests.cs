@@ -23,7 +23,7 @@ namespace BrameVan.Tests
         public void StartDevice()
         {
             string sRoot = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../.."));
-            ProcessStartInfo startInfo = new ProcessStartInfo("python3", "-u " + Path.Combine(sRoot, "stubs/ptz_device.py"));
+            ProcessStartInfo startInfo = new ProcessStartInfo("python3", Path.Combine(sRoot, "stubs/ptz_device.py"));
             startInfo.UseShellExecute = false;
             startInfo.RedirectStandardOutput = true;
             m_Device = Process.Start(startInfo);
