@@ -32,10 +32,11 @@ namespace BrameVan.Tests
             Assert.IsNotNull(m_Form.Icon);
         }
 
-        [Test]
-        public void DirectionWithNoPortOpen_ReportsCommunicationError()
+        [TestCase("button_Left", "MouseDown")]
+        [TestCase("button_Preset_Go_1", "Click")]
+        public void CommandWithNoPortOpen_ReportsCommunicationError(string sButton, string sEvent)
         {
-            FormDriver.Raise(m_Form, "button_Left", "MouseDown");
+            FormDriver.Raise(m_Form, sButton, sEvent);
 
             Assert.AreEqual("Serial Port Closed / Not connected / Communication Error.", FormDriver.StatusText(m_Form));
         }
@@ -44,6 +45,7 @@ namespace BrameVan.Tests
         public void RS232Options_ShowsHandedValues_OKHandsEnteredValuesToMainForm()
         {
             m_Form.SetPTZ_Options(5, 5, 5, "/dev/brameVan_old", Handshake.XOnXOff);
+            FormDriver.Raise(m_Form, "button_Left", "MouseDown"); // fails: its error must not hide the port's
             string sShownPort = null;
             decimal dShownAddress = 0;
             object shownHandshake = null;

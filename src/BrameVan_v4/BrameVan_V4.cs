@@ -214,6 +214,7 @@ namespace BrameVan
         // The purpose is for convenience to backtrack cause
         // of errors and code maintenance.
         private void PTZControl(int iCommand, bool bStopPELCO, long iOption_SP_PRE){
+            m_bPTZ_CommandFailed = false;
             try
             {  
                 if (bStopPELCO == true)
@@ -263,12 +264,17 @@ namespace BrameVan
             catch (Exception ex)
             {
                 toolStripStatusLabel1.Text = "Serial Port Closed / Not connected / Communication Error.";
+                m_bPTZ_CommandFailed = true;
             } // Catch Block
         }
 
+        // Set when the last PTZControl() failed, so its error stays in the status bar.
+        private bool m_bPTZ_CommandFailed = false;
         public void PTZ_OperationMessage(string sMessage)
         {
-            toolStripStatusLabel1.Text = sMessage;
+            if (m_bPTZ_CommandFailed == false) {
+                toolStripStatusLabel1.Text = sMessage;
+            } // end of if
         }
 
         // PT Control
@@ -860,6 +866,7 @@ namespace BrameVan
 
         private void IniPC_RS232()
         {
+            m_bPTZ_CommandFailed = false;
             try {
                 if (serialPort_PC_RS232.IsOpen) {
                     serialPort_PC_RS232.Close();
