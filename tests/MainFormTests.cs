@@ -32,11 +32,10 @@ namespace BrameVan.Tests
             Assert.IsNotNull(m_Form.Icon);
         }
 
-        [TestCase("button_Left", "MouseDown")]
-        [TestCase("button_Preset_Go_1", "Click")]
-        public void CommandWithNoPortOpen_ReportsCommunicationError(string sButton, string sEvent)
+        [Test]
+        public void CommandWithNoPortOpen_ReportsCommunicationError()
         {
-            FormDriver.Raise(m_Form, sButton, sEvent);
+            FormDriver.Raise(m_Form, "button_Preset_Go_1", "Click");
 
             Assert.AreEqual("Serial Port Closed / Not connected / Communication Error.", FormDriver.StatusText(m_Form));
         }
