@@ -923,7 +923,7 @@ namespace BrameVan
             m_sioHandshake              = sioHandshake;
         }
             
-        private void BrameVan_V3_SizeChanged(object sender, EventArgs e)
+        private void BrameVan_V4_SizeChanged(object sender, EventArgs e)
         {
             if (m_TheIPC_VideoForm != null) {
                 m_TheIPC_VideoForm.Update();
@@ -1803,7 +1803,7 @@ namespace BrameVan
             this.Text = "BrameVan V2.00e";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Main_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
-            this.SizeChanged += new System.EventHandler(this.BrameVan_V3_SizeChanged);
+            this.SizeChanged += new System.EventHandler(this.BrameVan_V4_SizeChanged);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.menuStrip1.ResumeLayout(false);
