@@ -150,7 +150,7 @@ namespace BrameVan.Tests
         [TestCase("button_Speed_6",  "ff 01 00 03 00 0f 13", "Speed 6 degree / seconds")]
         [TestCase("button_Speed_12", "ff 01 00 03 00 10 14", "Speed 12 degree / seconds")]
         [TestCase("button_Speed_20", "ff 01 00 03 00 11 15", "Speed 20 degree / seconds")]
-        [TestCase("button_Seff_test", "ff 01 00 07 00 12 1a", "Self test")]
+        [TestCase("button_Self_test", "ff 01 00 07 00 12 1a", "Self test")]
         public void PresetButton_SendsItsPreset(string sButton, string sFrame, string sStatus)
         {
             FormDriver.Raise(m_Form, sButton, "Click");

@@ -760,7 +760,7 @@ namespace BrameVan
 
         #region Execution of self test and system reset
 
-        private void button_Seff_test_Click(object sender, EventArgs e)
+        private void button_Self_test_Click(object sender, EventArgs e)
         {
             switch (m_eCurrent_PTZ_DeviceType) {
                 case PTZ_DeviceType.IPC_C9201:
@@ -1091,7 +1091,7 @@ namespace BrameVan
             this.button_line_scan_left = new System.Windows.Forms.Button();
             this.button_line_scan_enable = new System.Windows.Forms.Button();
             this.tabPage_others = new System.Windows.Forms.TabPage();
-            this.button_Seff_test = new System.Windows.Forms.Button();
+            this.button_Self_test = new System.Windows.Forms.Button();
             this.button_Speed_20 = new System.Windows.Forms.Button();
             this.button_Speed_12 = new System.Windows.Forms.Button();
             this.button_Speed_6 = new System.Windows.Forms.Button();
@@ -1727,7 +1727,7 @@ namespace BrameVan
             // 
             // tabPage_others
             // 
-            this.tabPage_others.Controls.Add(this.button_Seff_test);
+            this.tabPage_others.Controls.Add(this.button_Self_test);
             this.tabPage_others.Controls.Add(this.button_Speed_20);
             this.tabPage_others.Controls.Add(this.button_Speed_12);
             this.tabPage_others.Controls.Add(this.button_Speed_6);
@@ -1738,15 +1738,15 @@ namespace BrameVan
             this.tabPage_others.Text = "Others / Options";
             this.tabPage_others.UseVisualStyleBackColor = true;
             // 
-            // button_Seff_test
+            // button_Self_test
             // 
-            this.button_Seff_test.Location = new System.Drawing.Point(11, 73);
-            this.button_Seff_test.Name = "button_Seff_test";
-            this.button_Seff_test.Size = new System.Drawing.Size(124, 41);
-            this.button_Seff_test.TabIndex = 7;
-            this.button_Seff_test.Text = "Center Calibration";
-            this.button_Seff_test.UseVisualStyleBackColor = true;
-            this.button_Seff_test.Click += new System.EventHandler(this.button_Seff_test_Click);
+            this.button_Self_test.Location = new System.Drawing.Point(11, 73);
+            this.button_Self_test.Name = "button_Self_test";
+            this.button_Self_test.Size = new System.Drawing.Size(124, 41);
+            this.button_Self_test.TabIndex = 7;
+            this.button_Self_test.Text = "Center Calibration";
+            this.button_Self_test.UseVisualStyleBackColor = true;
+            this.button_Self_test.Click += new System.EventHandler(this.button_Self_test_Click);
             // 
             // button_Speed_20
             // 
@@ -1866,7 +1866,7 @@ namespace BrameVan
         private Button button_Preset_Set_2;
         private Button button_Preset_Set_1;
         private TabPage tabPage_others;
-        private Button button_Seff_test;
+        private Button button_Self_test;
         private Button button_Speed_20;
         private Button button_Speed_12;
         private Button button_Speed_6;
