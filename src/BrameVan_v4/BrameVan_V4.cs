@@ -127,9 +127,7 @@ namespace BrameVan
         {
             InitializeComponent();
 
-            Class_EnDecryptions enDecryptions = new Class_EnDecryptions();
-            this.Text = enDecryptions.EVTANOR_PTZ_form_title();
-            enDecryptions = null;
+            this.Text = new Class_EnDecryptions().EVTANOR_PTZ_form_title();
 
             IniPelcoCMDsets();
             m_eCurrent_PTZ_DeviceType = PTZ_DeviceType.Bracket_PT01;
@@ -175,8 +173,7 @@ namespace BrameVan
         {
             try
             {
-                byte btCheckSum = 0;
-                btCheckSum = PelcoDcheckSum(m_iPC_RS232_PTZ_Address, m_iCMD1, m_iCMD2, m_iDAT1, m_iDAT2);
+                byte btCheckSum = PelcoDcheckSum(m_iPC_RS232_PTZ_Address, m_iCMD1, m_iCMD2, m_iDAT1, m_iDAT2);
                 byte[] btPTZ_Command = new byte[7] { m_btSTX_PelcoD, System.Convert.ToByte(m_iPC_RS232_PTZ_Address), System.Convert.ToByte(m_iCMD1), System.Convert.ToByte(m_iCMD2), System.Convert.ToByte(m_iDAT1), System.Convert.ToByte(m_iDAT2), btCheckSum };
 
                 EVTANOR_SDK.H264_DVR_SerialWrite(m_TheIPC_VideoForm.m_iLoginID, SERIAL_TYPE.RS485, btPTZ_Command, 7);

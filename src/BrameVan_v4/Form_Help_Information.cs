@@ -11,9 +11,7 @@ namespace BrameVan
         {
             InitializeComponent();
 
-            Class_EnDecryptions enDecryptions = new Class_EnDecryptions();
-            label_Title.Text = enDecryptions.EVTANOR_PTZ_form_title();
-            enDecryptions = null;
+            label_Title.Text = new Class_EnDecryptions().EVTANOR_PTZ_form_title();
         }
 
         private void button_Close_Click(object sender, EventArgs e)
